@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using WelleNix.Ferramentas.Enums;
 
 namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Enums
 {

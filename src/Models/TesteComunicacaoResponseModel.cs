@@ -8,7 +8,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Models
     /// sale: network, card data, digital-wallet identifiers, receipt lines, operator/customer
     /// prompts and the question/answer pair.
     /// </summary>
-    public class TesteComunicacaoResponseModel : AbstractActionModel
+    public class TesteComunicacaoResponseModel : AbstractActionModel, IActionResponse
     {
         public Rede Rede { get; set; }
         public BandeiraDoCartao Bandeira { get; set; }

@@ -8,7 +8,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Models
     /// Holds every field a digital-wallet sale can return. Each field is bound to the same terminal
     /// and registered in Campos, so the base model can handle them as one collection.
     /// </summary>
-    public class VendaCarteiraDigitalResponseModel : AbstractActionModel
+    public class VendaCarteiraDigitalResponseModel : AbstractActionModel, IActionResponse
     {
         public Rede Rede { get; set; }
         public BandeiraDoCartao Bandeira { get; set; }

@@ -1,9 +1,5 @@
 using System.Collections.Generic;
-using WelleNix.Ferramentas.Enums;
-using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.DTO.VendaPinPad;
-using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Enums.Campos;
 using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Interface.Campos;
-using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Interface.Models;
 using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Interface.Terminais;
 using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos;
 
