@@ -312,11 +312,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Core
 		[DllImport("libclisitef.so", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
         public static extern int VerificaPresencaPinPad();
 
-        /// <summary>
-        /// This import names a different library file from the rest of this class. It will only
-        /// load if a file with that exact name can be resolved on the target system.
-        /// </summary>
-        [DllImport("libclisitef.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+        [DllImport("libclisitef.so", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
         public static extern int KeepAlivePinPad();
 
         #endregion

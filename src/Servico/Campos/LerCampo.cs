@@ -71,7 +71,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos
             {
                 if (Id == Resposta.ID)
                 {
-                    terminal.AdicionarCampo(Id, Format());
+                    terminal.AlterarCampo(Id, Format());
                 }
             }
         }
