@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Text.RegularExpressions;
 using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Actions;
 using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Factory.Terminais;
 using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Models;
