@@ -187,7 +187,6 @@ static const char *passa(int comando, int tipoCampo, int minimo, int maximo, con
     snprintf(saidaBuffer, saidaTamanho, "%s", texto);
     d.passos++;
     fim(CONTINUA);
-    return NULL;
 }
 
 static void devolve(int tipoCampo, const char *formato, ...)
@@ -673,13 +672,19 @@ int ContinuaFuncaoSiTefInterativo(int *comando, int *tipoCampo, int *tamanhoMini
     return retorno;
 }
 
+/* Pendente para o documento e a data (AAAAMMDD) informados. */
+static int pendente(const Transacao *t, const char *cupom, const char *data8)
+{
+    return t->estado == PENDENTE && !strcmp(t->cupom, cupom ? cupom : "") && !strcmp(t->data, data8);
+}
+
 void FinalizaFuncaoSiTefInterativo(short confirma, const char *cupom, const char *data, const char *hora, const char *parametros)
 {
     char data8[9];
     if (!dataFiscal(data, data8))
         return;
     for (int i = 0; i < nTransacoes; i++)
-        if (transacoes[i].estado == PENDENTE && !strcmp(transacoes[i].cupom, cupom ? cupom : "") && !strcmp(transacoes[i].data, data8))
+        if (pendente(&transacoes[i], cupom, data8))
             transacoes[i].estado = confirma ? CONFIRMADA : DESFEITA;
 }
 
@@ -690,7 +695,6 @@ int ObtemQuantidadeTransacoesPendentes(const char *data, const char *cupom)
     if (!dataFiscal(data, data8))
         return -1;
     for (int i = 0; i < nTransacoes; i++)
-        quantidade += transacoes[i].estado == PENDENTE && !strcmp(transacoes[i].cupom, cupom ? cupom : "")
-                      && !strcmp(transacoes[i].data, data8);
+        quantidade += pendente(&transacoes[i], cupom, data8);
     return quantidade;
 }
