@@ -1,6 +1,7 @@
 using System;
 using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Extensions;
 using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos;
+using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Terminais;
 using Xunit;
 
 // A CliSiTef (e o seu substituto) tem um único estado global: os testes não correm em paralelo.
@@ -31,6 +32,20 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Tests
             Assert.Equal("31122024", dataCancelada.Format());
             Assert.Null(dataCancelada.Convert("31022024"));
             Assert.Null(dataCancelada.Convert(""));
+        }
+
+        [Fact]
+        public void CamposLidosDoTerminalVoltamComoForamGravados()
+        {
+            Assert.Equal("143005", new HoraFiscal(14, 30, 5).Format());
+
+            TerminalServico terminal = Sessao.Terminal(Sessao.PinPad());
+            Funcao.CreditoCancelar.GravarCampo(terminal, false);
+            new DataFiscal(new DateTime(2026, 3, 9)).GravarCampo(terminal, false);
+            new DataDeVencimento(7, 2027).GravarCampo(terminal, false);
+            Assert.Equal(210m, new Funcao(terminal).Value);
+            Assert.Equal(new DateTime(2026, 3, 9), new DataFiscal(terminal).Value);
+            Assert.Equal(new DateTime(2027, 7, 1), new DataDeVencimento(terminal).Value);
         }
 
         [Fact]

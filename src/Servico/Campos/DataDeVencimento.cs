@@ -4,8 +4,7 @@ using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Interface.Terminais;
 namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos
 {
     /// <summary>
-    /// Expiry date as MMyy. The terminal read uses the 8-character default ddMMyyyy pattern, not
-    /// FORMAT.
+    /// Expiry date as MMyy.
     /// </summary>
     public class DataDeVencimento : CampoData
     {
@@ -15,8 +14,9 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos
 
         public static string FORMAT = "MMyy";
 
-        public DataDeVencimento(ITerminalServico terminal) : base(ID, terminal)
+        public DataDeVencimento(ITerminalServico terminal) : base(ID, LENGTH, terminal)
         {
+            this.Pattern = FORMAT;
         }
 
         public DataDeVencimento(DateTime data) : base(ID, data, LENGTH, FORMAT)

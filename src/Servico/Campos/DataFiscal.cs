@@ -9,16 +9,13 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos
 
         public const int LENGTH = 8;
 
-        /// <summary>
-        /// Written as yyyyMMdd, but a value read from the terminal is parsed with the default
-        /// ddMMyyyy.
-        /// </summary>
         public DataFiscal(DateTime data) : base(ID, data, LENGTH, "yyyyMMdd")
         {
         }
 
-        public DataFiscal(ITerminalServico terminal) : base(ID, terminal)
+        public DataFiscal(ITerminalServico terminal) : base(ID, LENGTH, terminal)
         {
+            this.Pattern = "yyyyMMdd";
         }
     }
 }

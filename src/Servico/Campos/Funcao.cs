@@ -63,11 +63,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos
         /// </summary>
         public static Funcao BeneficioCancelar = new Funcao(703);
  
-        /// <summary>
-        /// Reads the code back from the terminal with length 1, though several codes here have
-        /// three digits.
-        /// </summary>
-        public Funcao(ITerminalServico terminal) : base(ID, 1, terminal) {}
+        public Funcao(ITerminalServico terminal) : base(ID, 3, terminal) {}
 
         /// <summary>
         /// Private so new codes are added only as named static instances.

@@ -14,11 +14,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos
         {
         }
 
-        /// <summary>
-        /// The hour, minute and second arguments are not used, so the value is always midnight of
-        /// the minimum date and writes as "000000".
-        /// </summary>
-        public HoraFiscal(short horas, short minutos, short segundos) : this(new DateTime())
+        public HoraFiscal(short horas, short minutos, short segundos) : this(new DateTime(1, 1, 1, horas, minutos, segundos))
         {
         }
     }
