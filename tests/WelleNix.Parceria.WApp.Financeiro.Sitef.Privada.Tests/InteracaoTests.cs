@@ -41,10 +41,6 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Tests
             Assert.Equal("Retire o cartao!", _terminal.LerCampoPorId(Pergunta.ID, Pergunta.LENGTH));
             Assert.Equal(ServicoResource.Pergunta_Opcao_Confirma, _terminal.LerCampoOpcaoPorId(Pergunta.ID));
 
-            _terminal.RemoverCampoPorId(Pergunta.ID);
-            TerminalInteracaoComandoServico.Interagir(_terminal, 20, ServicoResource.Pergunta_Operacao_Cancelada_13);
-            Assert.False(_terminal.IsCampoPorId(Pergunta.ID));
-
             TerminalInteracaoComandoServico.Interagir(_terminal, 34, "Forneca o valor");
             Assert.Equal("Forneca o valor", _terminal.LerCampoPorId(Pergunta.ID, Pergunta.LENGTH));
         }

@@ -43,10 +43,10 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Tests
             return new VendaPinPadRequestModel(funcao, new Valor(valor), cupom, new DataFiscal(DateTime.Today), new HoraFiscal(DateTime.Now), new Operador("OPERADOR"));
         }
 
-        public static CancelaVendaPinPadRequestModel Cancelamento(Funcao funcao, string valor, DateTime? data, string nsuHost)
+        public static CancelaVendaPinPadRequestModel Cancelamento(Funcao funcao, string valor, DateTime? data, string nsuHost, string autoResposta = "0")
         {
             return new CancelaVendaPinPadRequestModel(funcao, new Valor(valor), Cupom(), new DataFiscal(DateTime.Today), new HoraFiscal(DateTime.Now),
-                new DataDaCompraCancelada(data.Value), new NSUHost(nsuHost), new Operador("OPERADOR"), new Supervisor("SUPERVISOR"), new AutoRespostaCancelamentoOperacao("0"));
+                new DataDaCompraCancelada(data.Value), new NSUHost(nsuHost), new Operador("OPERADOR"), new Supervisor("SUPERVISOR"), autoResposta == null ? null : new AutoRespostaCancelamentoOperacao(autoResposta));
         }
 
         /// <summary>

@@ -68,6 +68,12 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Tests
             terminal.FinalizaTerminal(true);
 
             CancelaVendaPinPadAction cancela = new CancelaVendaPinPadAction(terminal);
+            // Sem resposta automática, "13 - Operacao Cancelada?" vira pergunta ao operador.
+            List<string> perguntasCancelamento = new List<string>();
+            Sessao.Executa(cancela, terminal, Sessao.Cancelamento(Funcao.CreditoCancelar, "12345", venda.DataDaTransacao.Value, venda.NSUHost.Value, null), perguntasCancelamento, "1", "0");
+            Assert.Equal(FluxoProcessoEnum.CanceladoOperador, terminal.FluxoProcesso);
+            Assert.Contains("13 - Operacao Cancelada?", perguntasCancelamento);
+
             CancelaVendaPinPadResponseModel cancelamento = Sessao.Executa(cancela, terminal, Sessao.Cancelamento(Funcao.CreditoCancelar, "12345", venda.DataDaTransacao.Value, venda.NSUHost.Value), null, "0");
             Assert.True(cancelamento.Aprovado(), terminal.Dump);
             Assert.NotEqual(venda.NSUHost.Value, cancelamento.NSUHost.Value);

@@ -104,11 +104,15 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Terminais
                         // automatically; any other text becomes a yes/no question.
                         if(retornoTratamento.Trim() == ServicoResource.Pergunta_Operacao_Cancelada_13)
                         {
-                            // Without a stored auto-answer for cancellation nothing happens, so
-                            // the session waits with no question shown.
+                            // Without a stored auto-answer for cancellation, the text becomes a
+                            // yes/no question for the operator.
                             if(terminalServico.IsCampoPorId(AutoRespostaCancelamentoOperacao.ID))
                             {
                                 terminalServico.ContinuarFuncaoInterativa(terminalServico.LerCampoPorId(AutoRespostaCancelamentoOperacao.ID, AutoRespostaCancelamentoOperacao.LENGTH));
+                            }
+                            else
+                            {
+                                terminalServico.AlterarCampoOpcao(Pergunta.ID, ServicoResource.Pergunta_Opcao_Sim_Nao, retornoTratamento);
                             }
                         }
                         else
