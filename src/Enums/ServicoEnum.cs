@@ -12,7 +12,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Enums
     {
         /// <summary>
         /// Field identifiers exchanged with the terminal service. The explicit numbers are the
-        /// codes themselves, so they run from 1 to 107 and any change alters what is sent or
+        /// codes themselves, so they run from 1 to 108 and any change alters what is sent or
         /// matched. Where a description spells out a field's format, such as two decimal places for
         /// Valor or MMAA for DataDeVencimento, the value must follow it.
         /// </summary>
@@ -254,11 +254,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Enums
             [Description("Descrição da modalidade de pagamento.")]
             ModalidadePagamentoDescricao = 88,
             [Description("QRCode.")]
-            QRCode = 89,
-            /// <summary>
-            /// This member shares the value 89 with QRCode. Any lookup or parse by number therefore
-            /// cannot tell the two apart.
-            /// </summary>
+            QRCode = 108,
             [Description("Chave de Abertura Secreta – chave personalizada do provedor da solução de " +
                          "automação comercial que utilizará essa funcionalidade, fornecida pela Software Express.")]
             ChaveAberturaSecretaAutomacao = 89,

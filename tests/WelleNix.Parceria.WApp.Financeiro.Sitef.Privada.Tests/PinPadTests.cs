@@ -28,11 +28,14 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Tests
             Assert.NotEqual(string.Empty, venda.CarteiraDigitalNumeroAutorizacao.Value);
             _terminal.FinalizaTerminal(true);
 
-            CancelaVendaCarteiraDigitalResponseModel cancelamento = Sessao.Executa(new CancelaVendaCarteiraDigitalAction(_terminal), _terminal,
-                new CancelaVendaCarteiraDigitalRequestModel(Funcao.CarteiraDigitalCancelar, new Valor("4990"), Sessao.Cupom(), Hoje, Agora,
-                    new DataDaCompraCancelada(venda.DataDaTransacao.Value.Value), new NSUHost(venda.NSUHost.Value), Operador, new Supervisor("SUPERVISOR"),
-                    new AutoRespostaCancelamentoOperacao("0")), null, "0");
+            CancelaVendaCarteiraDigitalRequestModel pedido = new CancelaVendaCarteiraDigitalRequestModel(Funcao.CarteiraDigitalCancelar, new Valor("4990"), Sessao.Cupom(), Hoje, Agora,
+                new DataDaCompraCancelada(venda.DataDaTransacao.Value.Value), new NSUHost(venda.NSUHost.Value), Operador, new Supervisor("SUPERVISOR"),
+                new AutoRespostaCancelamentoOperacao("0"));
+            pedido.ListaCampos().Add(new ChaveAberturaSecretaAutomacao("CHAVE"));
+            CancelaVendaCarteiraDigitalResponseModel cancelamento = Sessao.Executa(new CancelaVendaCarteiraDigitalAction(_terminal), _terminal, pedido, null, "0");
             Assert.True(cancelamento.Aprovado(), _terminal.Dump);
+            // A chave secreta da automação não aparece como QR code da resposta.
+            Assert.Equal(string.Empty, cancelamento.QRCodeParaExibicaoVisorCliente.Value);
         }
 
         [Fact]
@@ -62,6 +65,8 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Tests
             Assert.True(bloco.Aprovado(), _terminal.Dump);
             // Formato 0: "041234FFFFFFFFFF" (senha) XOR "0000111111111111" (12 dígitos do cartão sem o verificador).
             Assert.Equal("041225EEEEEEEEEE", bloco.PinBlockSenhaCliente.Value);
+            // A pergunta seguinte, mais curta que a working key respondida, vem sem sobras da resposta.
+            Assert.Contains("Informação (Forneca o tempo de espera)", _terminal.Dump);
 
             PINBlockPinPadResponseModel semChave = Sessao.Executa(new PINBlockPinPadAction(_terminal), _terminal, PinBlock(new ChavesMkPinPad(2), new Cartao(Sessao.CartaoVisa)), null);
             Assert.False(semChave.Aprovado());
@@ -103,7 +108,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Tests
         private static PINBlockPinPadRequestModel PinBlock(ChavesMkPinPad tipoChave, Cartao cartao)
         {
             return new PINBlockPinPadRequestModel(Funcao.LerPinblockPinPad, new Valor("0"), Sessao.Cupom(), Hoje, Agora, Operador,
-                cartao, tipoChave, new ChaveAberturaSecretaClienteTUICCS("0123456789ABCDEF"), new TimeOutPinPad(30));
+                cartao, tipoChave, new ChaveAberturaSecretaClienteTUICCS("0123456789ABCDEF0123456789ABCDEF"), new TimeOutPinPad(30));
         }
 
         private static RecargaTelefoneCelularPinPadRequestModel Recarga(Funcao funcao)

@@ -3,8 +3,7 @@ using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Interface.Terminais;
 namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos
 {
     /// <summary>
-    /// Secret opening key for the automation, up to 5000 characters; shares ID 89 with the QR code
-    /// field.
+    /// Secret opening key for the automation, up to 5000 characters, field ID 89.
     /// </summary>
     public class ChaveAberturaSecretaAutomacao: CampoString
     {

@@ -452,10 +452,9 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Terminais
                     RetornoId = Core.SitefLinux.ContinuaFuncaoSiTefInterativo(ref _interacaoComando, ref _interacaoTipoCampo, ref _interacaoTamanhoMinimo, ref _interacaoTamanhoMaximo, _interacaoConteudo, _interacaoConteudo.Length, CicloInteracao);
                 }
 
-                // The buffer is fixed at 20000 bytes, so unused trailing bytes are NUL. They are
-                // stripped here so that the prompt text written to Dump and passed to the handlers
-                // has no padding.
-                string Resultado = System.Text.Encoding.ASCII.GetString(_interacaoConteudo).Trim().Replace("\0", "");
+                // The library writes NUL-terminated text into the 20000-byte buffer, so the text is
+                // cut at the first NUL: what follows is padding or what is left of the answer sent.
+                string Resultado = System.Text.Encoding.ASCII.GetString(_interacaoConteudo).Split('\0')[0].Trim();
 
                 // Dump keeps two lines per cycle: the prompt, then the return code.
                 // InicializarFuncaoInterativa resets it to empty and InicializaServico sets it to
