@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Extensions;
 using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos;
 using WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Terminais;
@@ -56,6 +57,17 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Tests
             Assert.Equal(12m, parcelas.Convert("12"));
             Assert.Null(parcelas.Convert(""));
             Assert.Throws<FormatException>(() => parcelas.Convert("doze"));
+
+            CultureInfo cultura = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
+                Assert.Equal("12.5", new CampoNumerico(1, 12.5m, 5).Format());
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = cultura;
+            }
         }
 
         [Fact]

@@ -36,9 +36,9 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos
         }
 
         /// <summary>
-        /// The output is built with the current culture; the comma and dot culture set up here has
-        /// no effect on the result. For example, 12.5 is written as "12.5" under an invariant
-        /// current culture.
+        /// The value goes through the comma and dot culture set up here and back, and the output is
+        /// built with the current culture. For example, 12.5 is written as "12.5" under an
+        /// invariant current culture.
         /// </summary>
         public override string Format()
         {
@@ -51,7 +51,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos
             cultureInfo.NumberFormat.NumberDecimalSeparator = ",";
             cultureInfo.NumberFormat.NumberGroupSeparator = ".";
 
-            return decimal.Parse(Value.Value.ToString(), cultureInfo).ToString();
+            return decimal.Parse(Value.Value.ToString(cultureInfo), cultureInfo).ToString();
         }
     }
 }
