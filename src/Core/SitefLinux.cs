@@ -288,14 +288,13 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Core
 			-20                       - Informação inválida na chamada da função
 		*****************************************************************************/
 		[DllImport("libclisitef.so", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
-        public static extern int LeCartaoDiretoSeguro(string mensagem, ref string tipoCampoTrilha1, ref string trilha1, ref string tipoCampoTrilha2, ref string trilha2, int timeout, int testaCancelamento);
+        public static extern int LeCartaoDiretoSeguro(string mensagem, byte[] tipoCampoTrilha1, byte[] trilha1, byte[] tipoCampoTrilha2, byte[] trilha2, int timeout, int testaCancelamento);
 
         /// <summary>
-        /// The output data is passed as a plain string and its size as text. Any native write into
-        /// dadosOut depends on how the runtime marshals that string.
+        /// The caller owns the dadosOut buffer and passes its length in tamdadosOut.
         /// </summary>
         [DllImport("libclisitef.so", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
-        public static extern int LeCartaoDiretoSeguroEx(string mensagem, string dadosOut, string tamdadosOut, int timeout, int testaCancelamento);
+        public static extern int LeCartaoDiretoSeguroEx(string mensagem, byte[] dadosOut, int tamdadosOut, int timeout, int testaCancelamento);
 
 
 		#endregion

@@ -48,13 +48,14 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Core
         public static extern int LeCartaoSeguro(string mensagem);
 
         /// <summary>
-        /// The ref string parameters are marshalled as strings and not as caller-sized buffers.
+        /// The caller owns the four buffers that the library fills with the track field codes and
+        /// the tracks.
         /// </summary>
         [DllImport("CliSiTef32I.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
-        public static extern int LeCartaoDiretoSeguro(string mensagem, ref string tipoCampoTrilha1, ref string trilha1, ref string tipoCampoTrilha2, ref string trilha2, int timeout, int testaCancelamento);
+        public static extern int LeCartaoDiretoSeguro(string mensagem, [Out] byte[] tipoCampoTrilha1, [Out] byte[] trilha1, [Out] byte[] tipoCampoTrilha2, [Out] byte[] trilha2, int timeout, int testaCancelamento);
 
         [DllImport("CliSiTef32I.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
-        public static extern int LeCartaoDiretoSeguroEx(string mensagem, string dadosOut, string tamdadosOut, int timeout, int testaCancelamento);
+        public static extern int LeCartaoDiretoSeguroEx(string mensagem, [Out] byte[] dadosOut, int tamdadosOut, int timeout, int testaCancelamento);
 
         [DllImport("CliSiTef32I.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         public static extern int VerificaPresencaPinPad();

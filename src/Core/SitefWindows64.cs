@@ -47,10 +47,10 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Core
         public static extern int LeCartaoSeguro(string mensagem);
 
         [DllImport("CliSiTef64I.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
-        public static extern int LeCartaoDiretoSeguro(string mensagem, ref string tipoCampoTrilha1, ref string trilha1, ref string tipoCampoTrilha2, ref string trilha2, int timeout, int testaCancelamento);
+        public static extern int LeCartaoDiretoSeguro(string mensagem, [Out] byte[] tipoCampoTrilha1, [Out] byte[] trilha1, [Out] byte[] tipoCampoTrilha2, [Out] byte[] trilha2, int timeout, int testaCancelamento);
 
         [DllImport("CliSiTef64I.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
-        public static extern int LeCartaoDiretoSeguroEx(string mensagem, string dadosOut, string tamdadosOut, int timeout, int testaCancelamento);
+        public static extern int LeCartaoDiretoSeguroEx(string mensagem, [Out] byte[] dadosOut, int tamdadosOut, int timeout, int testaCancelamento);
 
         [DllImport("CliSiTef64I.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         public static extern int VerificaPresencaPinPad();
