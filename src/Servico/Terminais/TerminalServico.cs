@@ -454,7 +454,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Terminais
 
                 // The library writes NUL-terminated text into the 20000-byte buffer, so the text is
                 // cut at the first NUL: what follows is padding or what is left of the answer sent.
-                string Resultado = System.Text.Encoding.ASCII.GetString(_interacaoConteudo).Split('\0')[0].Trim();
+                string Resultado = System.Text.Encoding.ASCII.GetString(_interacaoConteudo).Split('\0', 2)[0].Trim();
 
                 // Dump keeps two lines per cycle: the prompt, then the return code.
                 // InicializarFuncaoInterativa resets it to empty and InicializaServico sets it to
