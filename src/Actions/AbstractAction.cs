@@ -13,7 +13,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Actions
         protected ITerminalServico _terminal;
 
         /// <summary>
-        /// Stored from each subclass's constructor but never read in the code shown.
+        /// Stored from each subclass's constructor but never read.
         /// </summary>
         private short _action;
 
@@ -57,8 +57,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Actions
             }
 
             // Reads from the terminal after the call, so the response reflects the new step.
-            N model2 = this.ReadOutput();
-            return model2;
+            return this.ReadOutput();
         }
     }
 }

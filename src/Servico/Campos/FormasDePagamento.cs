@@ -10,8 +10,8 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos
         public static short ID = 85;
         public static short LENGTH = 200;
 
-        public FormasDePagamento(ITerminalServico terminal) : base(ID, (int) LENGTH, terminal) { }
+        public FormasDePagamento(ITerminalServico terminal) : base(ID, LENGTH, terminal) { }
 
-        public FormasDePagamento(string formas) : base(ID, formas, (int) LENGTH) { }
+        public FormasDePagamento(string formas) : base(ID, formas, LENGTH) { }
     }
 }

@@ -16,7 +16,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos
         /// </summary>
         private const string PATTERN = "^[0-2]\\d[0-5]\\d[0-5]\\d$";
 
-        public HoraDaTransacao(ITerminalServico terminal) : base(ID, (int) LENGTH, terminal) { }
+        public HoraDaTransacao(ITerminalServico terminal) : base(ID, LENGTH, terminal) { }
 
         public HoraDaTransacao(string hora) : base(ID, hora, LENGTH, PATTERN) { }
     }

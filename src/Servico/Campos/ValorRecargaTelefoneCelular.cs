@@ -13,7 +13,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos
 
         private const string PATTERN = "^\\d*$";
 
-        public ValorRecargaTelefoneCelular(ITerminalServico terminal) : base(ID, (int) LENGTH, terminal) { }
+        public ValorRecargaTelefoneCelular(ITerminalServico terminal) : base(ID, LENGTH, terminal) { }
 
         /// <summary>
         /// Float amount becomes cents, so 20.0 gives "2000"; any leftover fraction yields a decimal

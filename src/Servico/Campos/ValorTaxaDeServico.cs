@@ -13,7 +13,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos
 
         private const string PATTERN = "^\\d*$";
 
-        public ValorTaxaDeServico(ITerminalServico terminal) : base(ID, (int) LENGTH, terminal) { }
+        public ValorTaxaDeServico(ITerminalServico terminal) : base(ID, LENGTH, terminal) { }
 
         /// <summary>
         /// Float amount becomes cents, so 12.5 gives "1250"; a value with leftover fraction like

@@ -666,7 +666,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Terminais
                 tamanho = Resultado.Length;
             }
 
-            return Resultado.ToString().Substring(0, tamanho);
+            return Resultado.Substring(0, tamanho);
         }
 
         /// <summary>
