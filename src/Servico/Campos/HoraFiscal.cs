@@ -4,7 +4,7 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Campos
 {
     public class HoraFiscal : CampoData
     {
-        private const short ID = 53;
+        public const short ID = 53;
 
         private const short LENGTH = 6;
 

@@ -299,18 +299,18 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Terminais
                     {
                         // First() throws if field 52 or 54 is absent. The fields set just above
                         // make sure both exist here.
-                        Resultado = Core.SitefWindows64.ObtemQuantidadeTransacoesPendentes(LerCampoPorId(52, _terminalServicoCampos.Where(p => p.Id == 52).First().Tamanho),
+                        Resultado = Core.SitefWindows64.ObtemQuantidadeTransacoesPendentes(LerCampoPorId(DataFiscal.ID, _terminalServicoCampos.Where(p => p.Id == DataFiscal.ID).First().Tamanho),
                                                                                             LerCampoPorId(54, _terminalServicoCampos.Where(p => p.Id == 54).First().Tamanho));
                     }
                     else
                     {
-                        Resultado = Core.SitefWindows32.ObtemQuantidadeTransacoesPendentes(LerCampoPorId(52, _terminalServicoCampos.Where(p => p.Id == 52).First().Tamanho),
+                        Resultado = Core.SitefWindows32.ObtemQuantidadeTransacoesPendentes(LerCampoPorId(DataFiscal.ID, _terminalServicoCampos.Where(p => p.Id == DataFiscal.ID).First().Tamanho),
                                                                                             LerCampoPorId(54, _terminalServicoCampos.Where(p => p.Id == 54).First().Tamanho));
                     }
                 }
                 else if (RuntimeInformation.IsOSPlatform(OSPlatform.Linux))
                 {
-                    Resultado = Core.SitefLinux.ObtemQuantidadeTransacoesPendentes(LerCampoPorId(52, _terminalServicoCampos.Where(p => p.Id == 52).First().Tamanho),
+                    Resultado = Core.SitefLinux.ObtemQuantidadeTransacoesPendentes(LerCampoPorId(DataFiscal.ID, _terminalServicoCampos.Where(p => p.Id == DataFiscal.ID).First().Tamanho),
                                                                                     LerCampoPorId(54, _terminalServicoCampos.Where(p => p.Id == 54).First().Tamanho));
                 }
             }
@@ -335,33 +335,33 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Terminais
                 {
                     if (Environment.Is64BitProcess)
                     {
-                        RetornoId = Core.SitefWindows64.IniciaFuncaoSiTefInterativo(Convert.ToInt32(LerCampoPorId(77, _terminalServicoCampos.Where(p => p.Id == 77).First().Tamanho)),
-                                                                                    LerCampoPorId(7, _terminalServicoCampos.Where(p => p.Id == 7).First().Tamanho),
+                        RetornoId = Core.SitefWindows64.IniciaFuncaoSiTefInterativo(Convert.ToInt32(LerCampoPorId(Funcao.ID, _terminalServicoCampos.Where(p => p.Id == Funcao.ID).First().Tamanho)),
+                                                                                    LerCampoPorId(Valor.ID, _terminalServicoCampos.Where(p => p.Id == Valor.ID).First().Tamanho),
                                                                                     LerCampoPorId(54, _terminalServicoCampos.Where(p => p.Id == 54).First().Tamanho),
-                                                                                    LerCampoPorId(52, _terminalServicoCampos.Where(p => p.Id == 52).First().Tamanho),
-                                                                                    LerCampoPorId(53, _terminalServicoCampos.Where(p => p.Id == 53).First().Tamanho),
-                                                                                    LerCampoPorId(55, _terminalServicoCampos.Where(p => p.Id == 55).First().Tamanho),
+                                                                                    LerCampoPorId(DataFiscal.ID, _terminalServicoCampos.Where(p => p.Id == DataFiscal.ID).First().Tamanho),
+                                                                                    LerCampoPorId(HoraFiscal.ID, _terminalServicoCampos.Where(p => p.Id == HoraFiscal.ID).First().Tamanho),
+                                                                                    LerCampoPorId(Operador.ID, _terminalServicoCampos.Where(p => p.Id == Operador.ID).First().Tamanho),
                                                                                     FuncaoInterativaInicializarParametrosAdicionais);
                     }
                     else
                     {
-                        RetornoId = Core.SitefWindows32.IniciaFuncaoSiTefInterativo(Convert.ToInt32(LerCampoPorId(77, _terminalServicoCampos.Where(p => p.Id == 77).First().Tamanho)),
-                                                                                    LerCampoPorId(7, _terminalServicoCampos.Where(p => p.Id == 7).First().Tamanho),
+                        RetornoId = Core.SitefWindows32.IniciaFuncaoSiTefInterativo(Convert.ToInt32(LerCampoPorId(Funcao.ID, _terminalServicoCampos.Where(p => p.Id == Funcao.ID).First().Tamanho)),
+                                                                                    LerCampoPorId(Valor.ID, _terminalServicoCampos.Where(p => p.Id == Valor.ID).First().Tamanho),
                                                                                     LerCampoPorId(54, _terminalServicoCampos.Where(p => p.Id == 54).First().Tamanho),
-                                                                                    LerCampoPorId(52, _terminalServicoCampos.Where(p => p.Id == 52).First().Tamanho),
-                                                                                    LerCampoPorId(53, _terminalServicoCampos.Where(p => p.Id == 53).First().Tamanho),
-                                                                                    LerCampoPorId(55, _terminalServicoCampos.Where(p => p.Id == 55).First().Tamanho),
+                                                                                    LerCampoPorId(DataFiscal.ID, _terminalServicoCampos.Where(p => p.Id == DataFiscal.ID).First().Tamanho),
+                                                                                    LerCampoPorId(HoraFiscal.ID, _terminalServicoCampos.Where(p => p.Id == HoraFiscal.ID).First().Tamanho),
+                                                                                    LerCampoPorId(Operador.ID, _terminalServicoCampos.Where(p => p.Id == Operador.ID).First().Tamanho),
                                                                                     FuncaoInterativaInicializarParametrosAdicionais);
                     }
                 }
                 else if (RuntimeInformation.IsOSPlatform(OSPlatform.Linux))
                 {
-                    RetornoId = Core.SitefLinux.IniciaFuncaoSiTefInterativo(Convert.ToInt32(LerCampoPorId(77, _terminalServicoCampos.Where(p => p.Id == 77).First().Tamanho)),
-                                                                            LerCampoPorId(7, _terminalServicoCampos.Where(p => p.Id == 7).First().Tamanho),
+                    RetornoId = Core.SitefLinux.IniciaFuncaoSiTefInterativo(Convert.ToInt32(LerCampoPorId(Funcao.ID, _terminalServicoCampos.Where(p => p.Id == Funcao.ID).First().Tamanho)),
+                                                                            LerCampoPorId(Valor.ID, _terminalServicoCampos.Where(p => p.Id == Valor.ID).First().Tamanho),
                                                                             LerCampoPorId(54, _terminalServicoCampos.Where(p => p.Id == 54).First().Tamanho),
-                                                                            LerCampoPorId(52, _terminalServicoCampos.Where(p => p.Id == 52).First().Tamanho),
-                                                                            LerCampoPorId(53, _terminalServicoCampos.Where(p => p.Id == 53).First().Tamanho),
-                                                                            LerCampoPorId(55, _terminalServicoCampos.Where(p => p.Id == 55).First().Tamanho),
+                                                                            LerCampoPorId(DataFiscal.ID, _terminalServicoCampos.Where(p => p.Id == DataFiscal.ID).First().Tamanho),
+                                                                            LerCampoPorId(HoraFiscal.ID, _terminalServicoCampos.Where(p => p.Id == HoraFiscal.ID).First().Tamanho),
+                                                                            LerCampoPorId(Operador.ID, _terminalServicoCampos.Where(p => p.Id == Operador.ID).First().Tamanho),
                                                                             FuncaoInterativaInicializarParametrosAdicionais);
                 }
 
@@ -525,16 +525,16 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Terminais
                     {
                         Core.SitefWindows64.FinalizaFuncaoSiTefInterativo((Confirma == true ? (short)1 : (short)0),
                                                                           LerCampoPorId(54, _terminalServicoCampos.Where(p => p.Id == 54).First().Tamanho),
-                                                                          LerCampoPorId(52, _terminalServicoCampos.Where(p => p.Id == 52).First().Tamanho),
-                                                                          LerCampoPorId(53, _terminalServicoCampos.Where(p => p.Id == 53).First().Tamanho),
+                                                                          LerCampoPorId(DataFiscal.ID, _terminalServicoCampos.Where(p => p.Id == DataFiscal.ID).First().Tamanho),
+                                                                          LerCampoPorId(HoraFiscal.ID, _terminalServicoCampos.Where(p => p.Id == HoraFiscal.ID).First().Tamanho),
                                                                           string.Empty);
                     }
                     else
                     {
                         Core.SitefWindows32.FinalizaFuncaoSiTefInterativo((Confirma == true ? (short)1 : (short)0),
                                                                           LerCampoPorId(54, _terminalServicoCampos.Where(p => p.Id == 54).First().Tamanho),
-                                                                          LerCampoPorId(52, _terminalServicoCampos.Where(p => p.Id == 52).First().Tamanho),
-                                                                          LerCampoPorId(53, _terminalServicoCampos.Where(p => p.Id == 53).First().Tamanho),
+                                                                          LerCampoPorId(DataFiscal.ID, _terminalServicoCampos.Where(p => p.Id == DataFiscal.ID).First().Tamanho),
+                                                                          LerCampoPorId(HoraFiscal.ID, _terminalServicoCampos.Where(p => p.Id == HoraFiscal.ID).First().Tamanho),
                                                                           string.Empty);
                     }
                 }
@@ -542,8 +542,8 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Terminais
                 {
                     Core.SitefLinux.FinalizaFuncaoSiTefInterativo((Confirma == true ? (short)1 : (short)0),
                                                                   LerCampoPorId(54, _terminalServicoCampos.Where(p => p.Id == 54).First().Tamanho),
-                                                                  LerCampoPorId(52, _terminalServicoCampos.Where(p => p.Id == 52).First().Tamanho),
-                                                                  LerCampoPorId(53, _terminalServicoCampos.Where(p => p.Id == 53).First().Tamanho),
+                                                                  LerCampoPorId(DataFiscal.ID, _terminalServicoCampos.Where(p => p.Id == DataFiscal.ID).First().Tamanho),
+                                                                  LerCampoPorId(HoraFiscal.ID, _terminalServicoCampos.Where(p => p.Id == HoraFiscal.ID).First().Tamanho),
                                                                   string.Empty);
                 }
                 FluxoProcesso = FluxoProcessoEnum.Finalizado;
@@ -571,16 +571,16 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Terminais
                     {
                         Core.SitefWindows64.FinalizaFuncaoSiTefInterativo((Confirma == true ? (short)1 : (short)0),
                                                                           LerCampoPorId(54, _terminalServicoCampos.Where(p => p.Id == 54).First().Tamanho),
-                                                                          LerCampoPorId(52, _terminalServicoCampos.Where(p => p.Id == 52).First().Tamanho),
-                                                                          LerCampoPorId(53, _terminalServicoCampos.Where(p => p.Id == 53).First().Tamanho),
+                                                                          LerCampoPorId(DataFiscal.ID, _terminalServicoCampos.Where(p => p.Id == DataFiscal.ID).First().Tamanho),
+                                                                          LerCampoPorId(HoraFiscal.ID, _terminalServicoCampos.Where(p => p.Id == HoraFiscal.ID).First().Tamanho),
                                                                           string.Empty);
                     }
                     else
                     {
                         Core.SitefWindows32.FinalizaFuncaoSiTefInterativo((Confirma == true ? (short)1 : (short)0),
                                                                           LerCampoPorId(54, _terminalServicoCampos.Where(p => p.Id == 54).First().Tamanho),
-                                                                          LerCampoPorId(52, _terminalServicoCampos.Where(p => p.Id == 52).First().Tamanho),
-                                                                          LerCampoPorId(53, _terminalServicoCampos.Where(p => p.Id == 53).First().Tamanho),
+                                                                          LerCampoPorId(DataFiscal.ID, _terminalServicoCampos.Where(p => p.Id == DataFiscal.ID).First().Tamanho),
+                                                                          LerCampoPorId(HoraFiscal.ID, _terminalServicoCampos.Where(p => p.Id == HoraFiscal.ID).First().Tamanho),
                                                                           string.Empty);
                     }
                 }
@@ -588,8 +588,8 @@ namespace WelleNix.Parceria.WApp.Financeiro.Sitef.Privada.Servico.Terminais
                 {
                     Core.SitefLinux.FinalizaFuncaoSiTefInterativo((Confirma == true ? (short)1 : (short)0),
                                                                   LerCampoPorId(54, _terminalServicoCampos.Where(p => p.Id == 54).First().Tamanho),
-                                                                  LerCampoPorId(52, _terminalServicoCampos.Where(p => p.Id == 52).First().Tamanho),
-                                                                  LerCampoPorId(53, _terminalServicoCampos.Where(p => p.Id == 53).First().Tamanho),
+                                                                  LerCampoPorId(DataFiscal.ID, _terminalServicoCampos.Where(p => p.Id == DataFiscal.ID).First().Tamanho),
+                                                                  LerCampoPorId(HoraFiscal.ID, _terminalServicoCampos.Where(p => p.Id == HoraFiscal.ID).First().Tamanho),
                                                                   string.Empty);
                 }
                 FluxoProcesso = FluxoProcessoEnum.Finalizado;
